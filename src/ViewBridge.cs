@@ -1736,7 +1736,7 @@ namespace ViewControl
             }
             catch (Exception ex)
             {
-                FillMessageObject("viewcc : PreProcess1()", "ILBO0011", ex.Message.ToString());
+                FillMessageObject("viewcc : PreProcess2()", "ILBO0012", ex.Message.ToString());
                 throw new Exception(ex.Message.ToString(), ex);
             }
         }
@@ -1753,7 +1753,7 @@ namespace ViewControl
             }
             catch (Exception ex)
             {
-                FillMessageObject("viewcc : PreProcess1()", "ILBO0011", ex.Message.ToString());
+                FillMessageObject("viewcc : PreProcess2()", "ILBO0012", ex.Message.ToString());
                 throw new Exception(ex.Message.ToString(), ex);
             }
         }
@@ -1874,7 +1874,7 @@ namespace ViewControl
             }
             catch (Exception ex)
             {
-                FillMessageObject("viewcc : PreProcess1()", "ILBO0011", ex.Message.ToString());
+                FillMessageObject("viewcc : PreProcess3()", "ILBO0013", ex.Message.ToString());
                 throw new Exception(ex.Message.ToString(), ex);
             }
         }
@@ -1891,7 +1891,7 @@ namespace ViewControl
             }
             catch (Exception ex)
             {
-                FillMessageObject("viewcc : PreProcess1()", "ILBO0011", ex.Message.ToString());
+                FillMessageObject("viewcc : PreProcess3()", "ILBO0013", ex.Message.ToString());
                 throw new Exception(ex.Message.ToString(), ex);
             }
         }

@@ -1734,7 +1734,7 @@ namespace ViewControl
 		}
 		
 		/// <summary>
-		/// This hook's catch records the label "PreProcess1()" with code ILBO0011.
+		/// This hook's catch records the label "PreProcess2()" with code ILBO0012.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1744,7 +1744,7 @@ namespace ViewControl
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ccvwcntrmain : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("ccvwcntrmain : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1757,7 +1757,7 @@ namespace ViewControl
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ccvwcntrmain : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("ccvwcntrmain : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1855,7 +1855,7 @@ namespace ViewControl
 		}
 		
 		/// <summary>
-		/// This hook's catch records the label "PreProcess1()" with code ILBO0011.
+		/// This hook's catch records the label "PreProcess3()" with code ILBO0013.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1865,7 +1865,7 @@ namespace ViewControl
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ccvwcntrmain : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("ccvwcntrmain : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1878,7 +1878,7 @@ namespace ViewControl
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ccvwcntrmain : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("ccvwcntrmain : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
