@@ -27,8 +27,7 @@ namespace ViewControl
 			try
 			{
 				// The value is fixed at null, so sControlID is not used.
-				IControl Control1=null;
-        return Control1 ;	
+				return null;
 			}
 			catch(Exception exx )
 			{
@@ -51,8 +50,7 @@ namespace ViewControl
 		{
 			try
 			{
-				string sValue="";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -107,8 +105,7 @@ namespace ViewControl
 		{
 			try
 			{
-				IGlobalVariable GlobalVariable = null;
-				return GlobalVariable;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -127,8 +124,7 @@ namespace ViewControl
 			sTargetURL = "";
 			try
 			{				
-				bool b_SrvResult = true;
-				return b_SrvResult;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -145,8 +141,7 @@ namespace ViewControl
 		{
 			try
 			{
-				long lInstances = 1;
-				return lInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -262,8 +257,7 @@ namespace ViewControl
 		{
 			try
 			{
-				string sHTMURL="";
-				return sHTMURL;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -298,8 +292,7 @@ namespace ViewControl
 			try
 			{
 				// Boxed when returned as object, so callers need to unbox to bool.
-				bool VAL=true;
-				return VAL;
+				return true;
 			}
 			catch ( Exception ex )
 			{
@@ -777,8 +770,7 @@ namespace ViewControl
         {
             try
             {
-                IControl Control2 = null;
-                return Control2;
+                return null;
             }
             catch (Exception ex)
             {
@@ -794,8 +786,7 @@ namespace ViewControl
         {
             try
             {
-                IControl Control3 = null;
-                return Control3;
+                return null;
             }
             catch (Exception ex)
             {
@@ -812,8 +803,7 @@ namespace ViewControl
         {
             try
             {
-                IControl Control4 = null;
-                return Control4;
+                return null;
             }
             catch (Exception ex)
             {
@@ -829,8 +819,7 @@ namespace ViewControl
         {
             try
             {
-                IControl Control5 = null;
-                return Control5;
+                return null;
             }
             catch (Exception ex)
             {
@@ -847,8 +836,7 @@ namespace ViewControl
         {
             try
             {
-                IControl Control6 = null;
-                return Control6;
+                return null;
             }
             catch (Exception ex)
             {
@@ -864,8 +852,7 @@ namespace ViewControl
         {
             try
             {
-                IControl Control7 = null;
-                return Control7;
+                return null;
             }
             catch (Exception ex)
             {
@@ -883,8 +870,7 @@ namespace ViewControl
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -900,8 +886,7 @@ namespace ViewControl
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -918,8 +903,7 @@ namespace ViewControl
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -935,8 +919,7 @@ namespace ViewControl
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -953,8 +936,7 @@ namespace ViewControl
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -970,8 +952,7 @@ namespace ViewControl
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -988,8 +969,7 @@ namespace ViewControl
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1005,8 +985,7 @@ namespace ViewControl
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1023,8 +1002,7 @@ namespace ViewControl
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1040,8 +1018,7 @@ namespace ViewControl
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1058,8 +1035,7 @@ namespace ViewControl
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1075,8 +1051,7 @@ namespace ViewControl
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1194,8 +1169,7 @@ namespace ViewControl
         {
             try
             {
-                IGlobalVariable GlobalVariable = null;
-                return GlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1211,8 +1185,7 @@ namespace ViewControl
         {
             try
             {
-                IGlobalVariable GlobalVariable = null;
-                return GlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1234,8 +1207,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1254,8 +1226,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1274,8 +1245,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1292,8 +1262,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1311,8 +1280,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1329,8 +1297,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1348,8 +1315,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1366,8 +1332,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1385,8 +1350,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1403,8 +1367,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1422,8 +1385,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1440,8 +1402,7 @@ namespace ViewControl
             sTargetURL = "";
             try
             {
-                bool b_SrvResult = true;
-                return b_SrvResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1592,8 +1553,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1609,8 +1569,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1627,8 +1586,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1644,8 +1602,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1662,8 +1619,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1679,8 +1635,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1697,8 +1652,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess2bRes = true;
-                return PreProcess2bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1714,8 +1668,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess2bRes = true;
-                return PreProcess2bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1731,8 +1684,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1748,8 +1700,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1765,8 +1716,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess2bRes = true;
-                return PreProcess2bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1782,8 +1732,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess2bRes = true;
-                return PreProcess2bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1800,8 +1749,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess2bRes = true;
-                return PreProcess2bRes;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1817,8 +1765,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess2bRes = true;
-                return PreProcess2bRes;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1835,8 +1782,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess3bRes = true;
-                return PreProcess3bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1852,8 +1798,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess3bRes = true;
-                return PreProcess3bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1869,8 +1814,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1886,8 +1830,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess1bRes = true;
-                return PreProcess1bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1903,8 +1846,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess3bRes = true;
-                return PreProcess3bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1920,8 +1862,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess3bRes = true;
-                return PreProcess3bRes;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1937,8 +1878,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess3bRes = true;
-                return PreProcess3bRes;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1954,8 +1894,7 @@ namespace ViewControl
         {
             try
             {
-                bool PreProcess3bRes = true;
-                return PreProcess3bRes;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1972,8 +1911,7 @@ namespace ViewControl
         {
             try
             {
-                object GetContextValuebRes = null;
-                return GetContextValuebRes;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1989,8 +1927,7 @@ namespace ViewControl
         {
             try
             {
-                object GetContextValuebRes = null;
-                return GetContextValuebRes;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2007,8 +1944,7 @@ namespace ViewControl
         {
             try
             {
-                object GetContextValuebRes = null;
-                return GetContextValuebRes;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2024,8 +1960,7 @@ namespace ViewControl
         {
             try
             {
-                object GetContextValuebRes = null;
-                return GetContextValuebRes;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2042,8 +1977,7 @@ namespace ViewControl
         {
             try
             {
-                object GetContextValuebRes = null;
-                return GetContextValuebRes;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2059,8 +1993,7 @@ namespace ViewControl
         {
             try
             {
-                object GetContextValuebRes = null;
-                return GetContextValuebRes;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2316,8 +2249,7 @@ namespace ViewControl
         {
             try
             {
-                string sHTMURL = "";
-                return sHTMURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2334,8 +2266,7 @@ namespace ViewControl
         {
             try
             {
-                string sHTMURL = "";
-                return sHTMURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2352,8 +2283,7 @@ namespace ViewControl
         {
             try
             {
-                string sHTMURL = "";
-                return sHTMURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2370,8 +2300,7 @@ namespace ViewControl
         {
             try
             {
-                bool ExecuteServicebMethodResult = true;
-                return ExecuteServicebMethodResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2388,8 +2317,7 @@ namespace ViewControl
         {
             try
             {
-                bool ExecuteServicebMethodResult = true;
-                return ExecuteServicebMethodResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2406,8 +2334,7 @@ namespace ViewControl
         {
             try
             {
-                bool ExecuteServicebMethodResult = true;
-                return ExecuteServicebMethodResult;
+                return true;
             }
             catch (Exception exx)
             {
