@@ -2370,7 +2370,7 @@ namespace ViewControl
                 //fill message object
                 objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty ,"5");
             }	
-            catch(Exception catchEx)
+            catch(Exception)
             {		
             }
 		}
